@@ -1,0 +1,4 @@
+namespace TORTEZA.Storage
+{
+    public class StorageParams2 { }
+}
